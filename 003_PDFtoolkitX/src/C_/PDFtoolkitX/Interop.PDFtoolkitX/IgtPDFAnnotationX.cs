@@ -1,0 +1,17 @@
+namespace PDFtoolkitX
+{
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    
+    
+    [ComImport()]
+    [GuidAttribute("E42F6D91-3958-401A-AF6A-DD0B4A2B9829")]
+    [TypeLibTypeAttribute(((short)(4160)))]
+    public interface IgtPDFAnnotationX
+    {
+        
+        [DispIdAttribute(211)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        void SetBounds([In()] double Left, [In()] double Top, [In()] double Right, [In()] double Bottom);
+    }
+}

@@ -1,0 +1,17 @@
+namespace PDFtoolkitX
+{
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    
+    
+    [ComImport()]
+    [GuidAttribute("68DD5476-8F38-4D44-A721-98DC7DD9088C")]
+    [TypeLibTypeAttribute(((short)(4160)))]
+    public interface IgtPDFCaretAnnotationX : PDFtoolkitX.IgtPDFAnnotationX
+    {
+        
+        [DispIdAttribute(211)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        new void SetBounds([In()] double Left, [In()] double Top, [In()] double Right, [In()] double Bottom);
+    }
+}
