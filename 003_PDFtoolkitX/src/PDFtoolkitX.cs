@@ -70,38 +70,41 @@ namespace PDFtoolkitX
     }
     
     /// <summary>
+    ///Event interface of the PDF document's coclass (gtPDFDocumentXClass); no member is declared.
+    /// </summary>
+    [ComVisible(false)]
+    public interface IgtPDFDocumentXEvents_Event
+    {
+    }
+    
+    /// <summary>
     ///Delegate declaration OnOperationProgress for the Event set defined in IDispatch
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void IgtPDFDocumentXEvents_OnOperationProgressEventHandler([In()] TxgtOperation CurrentOperation, [In()] int CurrentCount, [In()] int TotalCount);
     
     /// <summary>
     ///Delegate declaration OnIOProgress for the Event set defined in IDispatch
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void IgtPDFDocumentXEvents_OnIOProgressEventHandler([In()] int Percentage);
     
     /// <summary>
     ///Delegate declaration OnStatusMessage for the Event set defined in IDispatch
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void IgtPDFDocumentXEvents_OnStatusMessageEventHandler([In()] [MarshalAs(UnmanagedType.BStr)] string StatMsg);
     
     /// <summary>
     ///Delegate declaration OnWarning for the Event set defined in IDispatch
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void IgtPDFDocumentXEvents_OnWarningEventHandler([In()] [MarshalAs(UnmanagedType.BStr)] string Warning);
     
     /// <summary>
     ///Delegate declaration OnPassword for the Event set defined in IDispatch
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void IgtPDFDocumentXEvents_OnPasswordEventHandler(
                 [In()] [Out()] [MarshalAs(UnmanagedType.BStr)] ref string Password, 
                 [In()] [Out()] ref bool Continue);
@@ -110,7 +113,6 @@ namespace PDFtoolkitX
     ///Delegate declaration OnCalcVariables for the Event set defined in IDispatch
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void IgtPDFDocumentXEvents_OnCalcVariablesEventHandler(
                 [In()] [MarshalAs(UnmanagedType.BStr)] string Variable, 
                 [In()] [Out()] [MarshalAs(UnmanagedType.BStr)] ref string Value, [In()] int PageNo);
@@ -119,7 +121,6 @@ namespace PDFtoolkitX
     ///Delegate declaration OnRenameField for the Event set defined in IDispatch
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void IgtPDFDocumentXEvents_OnRenameFieldEventHandler(
                 [In()] [MarshalAs(UnmanagedType.BStr)] string OldFieldName, 
                 [In()] [Out()] [MarshalAs(UnmanagedType.BStr)] ref string NewFieldName, 
@@ -129,42 +130,36 @@ namespace PDFtoolkitX
     ///Delegate declaration OnBeginRead for the Event set defined in IDispatch
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void IgtPDFDocumentXEvents_OnBeginReadEventHandler();
     
     /// <summary>
     ///Delegate declaration OnEndRead for the Event set defined in IDispatch
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void IgtPDFDocumentXEvents_OnEndReadEventHandler();
     
     /// <summary>
     ///Delegate declaration OnEmailError for the Event set defined in IDispatch
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void IgtPDFDocumentXEvents_OnEmailErrorEventHandler([In()] [MarshalAs(UnmanagedType.BStr)] string ErrMsg);
     
     /// <summary>
     ///Delegate declaration OnEmailConnected for the Event set defined in IDispatch
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void IgtPDFDocumentXEvents_OnEmailConnectedEventHandler();
     
     /// <summary>
     ///Delegate declaration OnEmailDisConnected for the Event set defined in IDispatch
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void IgtPDFDocumentXEvents_OnEmailDisConnectedEventHandler();
     
     /// <summary>
     ///Delegate declaration OnEmailSuccess for the Event set defined in IDispatch
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void IgtPDFDocumentXEvents_OnEmailSuccessEventHandler();
     
     /// <summary>
@@ -178,6 +173,13 @@ namespace PDFtoolkitX
         
         [DispId(208)]
         void SetBounds([In()] double Left, [In()] double Top, [In()] double Rigth, [In()] double Bottom);
+    }
+    
+    [ComImport()]
+    [Guid("9A884566-3479-4209-ADC0-089A2E95513A")]
+    [CoClass(typeof(gtPDFFileAttachmentXClass))]
+    public interface gtPDFFileAttachmentX : IgtPDFFileAttachmentX
+    {
     }
     
     /// <summary>
@@ -209,6 +211,13 @@ namespace PDFtoolkitX
         
         [DispId(219)]
         new void SetURIAction([In()] [MarshalAs(UnmanagedType.Interface)] gtPDFURIActionX Action);
+    }
+    
+    [ComImport()]
+    [Guid("1887F733-4E7A-40F9-AAA5-0E644AF40D12")]
+    [CoClass(typeof(gtPDFFormCheckBoxXClass))]
+    public interface gtPDFFormCheckBoxX : IgtPDFFormCheckBoxX
+    {
     }
     
     /// <summary>
@@ -245,6 +254,13 @@ namespace PDFtoolkitX
         int AddItem([In()] [MarshalAs(UnmanagedType.BStr)] string Item);
     }
     
+    [ComImport()]
+    [Guid("242567F8-0A1B-4943-A2FB-19DC07537CEE")]
+    [CoClass(typeof(gtPDFFormComboBoxXClass))]
+    public interface gtPDFFormComboBoxX : IgtPDFFormComboBoxX
+    {
+    }
+    
     /// <summary>
     ///PDFToolkit class is the base class for all Form Field objects contained within a page of a PDF Document
     /// </summary>
@@ -274,6 +290,13 @@ namespace PDFtoolkitX
         
         [DispId(219)]
         void SetURIAction([In()] [MarshalAs(UnmanagedType.Interface)] gtPDFURIActionX Action);
+    }
+    
+    [ComImport()]
+    [Guid("92BC86AD-DBF8-48C1-80A9-53F6EA35B205")]
+    [CoClass(typeof(gtPDFFormFieldXClass))]
+    public interface gtPDFFormFieldX : IgtPDFFormFieldX
+    {
     }
     
     /// <summary>
@@ -310,6 +333,13 @@ namespace PDFtoolkitX
         int AddItem([In()] [MarshalAs(UnmanagedType.BStr)] string Item);
     }
     
+    [ComImport()]
+    [Guid("466B2C74-D5B3-465F-97FF-C4ED522FFC02")]
+    [CoClass(typeof(gtPDFFormListBoxXClass))]
+    public interface gtPDFFormListBoxX : IgtPDFFormListBoxX
+    {
+    }
+    
     /// <summary>
     ///PDFToolkit class providing access to Form Push Button object contained within a page of a PDF Document
     /// </summary>
@@ -339,6 +369,13 @@ namespace PDFtoolkitX
         
         [DispId(219)]
         new void SetURIAction([In()] [MarshalAs(UnmanagedType.Interface)] gtPDFURIActionX Action);
+    }
+    
+    [ComImport()]
+    [Guid("73CA7CFF-5F35-4A5C-B864-179FD859A9C1")]
+    [CoClass(typeof(gtPDFFormPushButtonXClass))]
+    public interface gtPDFFormPushButtonX : IgtPDFFormPushButtonX
+    {
     }
     
     /// <summary>
@@ -377,5 +414,12 @@ namespace PDFtoolkitX
                     [In()] [ComAliasName("stdole.OLE_COLOR")] uint BorderColor, 
                     [In()] [ComAliasName("stdole.OLE_COLOR")] uint BackgroundColor, 
                     [In()] double Left, [In()] double Top, [In()] double Right, [In()] double Bottom);
+    }
+    
+    [ComImport()]
+    [Guid("BAB62A57-7061-4692-9D1B-67EE2A1A6F32")]
+    [CoClass(typeof(gtPDFFormRadioButtonXClass))]
+    public interface gtPDFFormRadioButtonX : IgtPDFFormRadioButtonX
+    {
     }
 }

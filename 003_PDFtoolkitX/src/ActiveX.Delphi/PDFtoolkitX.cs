@@ -77,8 +77,50 @@ namespace PDFtoolkitX
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(235)]
         void Paint();
 
+        [DispId(236)]
+        bool UseFileStreams { get; set; }
+
+        [DispId(237)]
+        bool OpenAfterSave { get; set; }
+
+        [DispId(238)]
+        TxgtMeasurementUnit MeasurementUnit { get; set; }
+
+        [DispId(239)]
+        bool IsLoaded { get; }
+
+        [DispId(240)]
+        bool IsEncrypted { get; }
+
+        [DispId(245)]
+        bool ShowSetupDialog { get; set; }
+
+        [DispId(246)]
+        bool IsOwner { get; }
+
+        [DispId(248)]
+        bool EMailAfterSave { get; set; }
+
+        [DispId(249)]
+        string About { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(250)]
+        string Version { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(251)]
+        bool DoubleBuffered { get; set; }
+
+        [DispId(252)]
+        bool AlignDisabled { get; }
+
+        [DispId(253)]
+        int VisibleDockClientCount { get; }
+
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(254)]
         int DrawTextBiDiModeFlagsReadingOnly();
+
+        [DispId(-514)]
+        bool Enabled { get; set; }
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(255)]
         void InitiateAction();
@@ -91,6 +133,9 @@ namespace PDFtoolkitX
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(258)]
         bool UseRightToLeftScrollBar();
+
+        [DispId(259)]
+        bool Visible { get; set; }
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(260)]
         void SetSubComponent([In] bool IsSubComponent);
@@ -190,6 +235,15 @@ namespace PDFtoolkitX
         gtPDFOutlineX CreateNewBookmark([In, MarshalAs(UnmanagedType.BStr)] string Title,
                                         [In, MarshalAs(UnmanagedType.Interface)] gtPDFDestinationX Destination);
 
+        [DispId(276)]
+        gtPDFInfoX DocInfo { [return: MarshalAs(UnmanagedType.Interface)] get; [param: MarshalAs(UnmanagedType.Interface)] set; }
+
+        [DispId(277)]
+        gtEmailInfoX EmailInfo { [return: MarshalAs(UnmanagedType.Interface)] get; [param: MarshalAs(UnmanagedType.Interface)] set; }
+
+        [DispId(278)]
+        gtPDFEncryptionX Encryption { [return: MarshalAs(UnmanagedType.Interface)] get; [param: MarshalAs(UnmanagedType.Interface)] set; }
+
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(279)]
         void MaskRect([In] int Page,
                       [In] int Top,
@@ -235,6 +289,9 @@ namespace PDFtoolkitX
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(288)]
         void SetFormFieldValueByName([In, MarshalAs(UnmanagedType.BStr)] string FieldName,
                                      [In, MarshalAs(UnmanagedType.BStr)] string FieldValue);
+
+        [DispId(289)]
+        gtPDFViewerPreferencesX ViewerPreferences { [return: MarshalAs(UnmanagedType.Interface)] get; [param: MarshalAs(UnmanagedType.Interface)] set; }
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(226)]
         void SetFormFieldReadOnlyByIndex([In] int FieldNo, [In] bool Value);
@@ -323,6 +380,9 @@ namespace PDFtoolkitX
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(307)]
         [return: MarshalAs(UnmanagedType.Interface)]
         gtFormFieldX GetFormFieldByName([In, MarshalAs(UnmanagedType.BStr)] string FieldName);
+
+        [DispId(308)]
+        string LocalizationFile { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(201)]
         void AddDocumentLevelAction([In, MarshalAs(UnmanagedType.Interface)] gtPDFDocumentLevelActionX DocAction);
@@ -503,6 +563,9 @@ namespace PDFtoolkitX
         void InsertTextAnnotation([In, MarshalAs(UnmanagedType.Interface)] gtPDFTextAnnotationX Annot,
                                   [In] int Page);
 
+        [DispId(355)]
+        gtMergeOptionsX MergeOptions { [return: MarshalAs(UnmanagedType.Interface)] get; [param: MarshalAs(UnmanagedType.Interface)] set; }
+
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(323)]
         [return: MarshalAs(UnmanagedType.Interface)]
         gtCustomPDFInfoX CreateCustomPDFInfo();
@@ -558,5 +621,10 @@ namespace PDFtoolkitX
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(241)]
         bool ActivateLicense([In, MarshalAs(UnmanagedType.BStr)] string LicenseKey);
+    }
+
+    [ComImport(), Guid("6B3BF40A-C9D8-458F-8C53-09B359D104AF"), CoClass(typeof(gtPDFDocumentXClass))]
+    public interface gtPDFDocumentX : IgtPDFDocumentX, IgtPDFDocumentXEvents_Event
+    {
     }
 }

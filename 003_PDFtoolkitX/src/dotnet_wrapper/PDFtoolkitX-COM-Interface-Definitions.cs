@@ -110,6 +110,12 @@ namespace PDFtoolkitX {
     }
 
     [ComImport]
+    [Guid("90CAE4CA-ED9B-401A-89A4-85A391CFAFA2")]
+    [CoClass(typeof(gtPDFFormRadioItemXClass))]
+    public interface gtPDFFormRadioItemX : IgtPDFFormRadioItemX {
+    }
+
+    [ComImport]
     [Guid("DAD02181-F008-46A8-9C2A-8BB6A5D29E71")]
     [TypeLibType((short)4160)]
     public interface IgtPDFFormTextFieldX : IgtPDFFormFieldX {
@@ -137,12 +143,24 @@ namespace PDFtoolkitX {
     }
 
     [ComImport]
+    [Guid("DAD02181-F008-46A8-9C2A-8BB6A5D29E71")]
+    [CoClass(typeof(gtPDFFormTextFieldXClass))]
+    public interface gtPDFFormTextFieldX : IgtPDFFormTextFieldX {
+    }
+
+    [ComImport]
     [Guid("7FF533EE-89DB-403E-A66D-ED8A74C2A8D0")]
     [TypeLibType((short)4160)]
     public interface IgtPDFFreeTextAnnotationX : IgtPDFAnnotationX {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x000000D3)]
         void SetBounds([In] double Left, [In] double Top, [In] double Right, [In] double Bottom);
+    }
+
+    [ComImport]
+    [Guid("7FF533EE-89DB-403E-A66D-ED8A74C2A8D0")]
+    [CoClass(typeof(gtPDFFreeTextAnnotationXClass))]
+    public interface gtPDFFreeTextAnnotationX : IgtPDFFreeTextAnnotationX {
     }
 
     [ComImport]
@@ -155,6 +173,12 @@ namespace PDFtoolkitX {
     }
 
     [ComImport]
+    [Guid("8CBC0720-9216-4E64-B4E7-1A90D1FE6027")]
+    [CoClass(typeof(gtPDFInkAnnotationXClass))]
+    public interface gtPDFInkAnnotationX : IgtPDFInkAnnotationX {
+    }
+
+    [ComImport]
     [Guid("0DE0F84E-30EB-48A0-881B-941A8FDEE1F2")]
     [TypeLibType((short)4160)]
     public interface IgtPDFLineAnnotationX : IgtPDFAnnotationX {
@@ -164,6 +188,12 @@ namespace PDFtoolkitX {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x00000134)]
         void Line([In] double X1, [In] double Y1, [In] double X2, [In] double Y2);
+    }
+
+    [ComImport]
+    [Guid("0DE0F84E-30EB-48A0-881B-941A8FDEE1F2")]
+    [CoClass(typeof(gtPDFLineAnnotationXClass))]
+    public interface gtPDFLineAnnotationX : IgtPDFLineAnnotationX {
     }
 
     [ComImport]
@@ -191,6 +221,12 @@ namespace PDFtoolkitX {
     }
 
     [ComImport]
+    [Guid("D90D98B3-2928-466E-A1B9-89E5EA1F3BEB")]
+    [CoClass(typeof(gtPDFLinkAnnotationXClass))]
+    public interface gtPDFLinkAnnotationX : IgtPDFLinkAnnotationX {
+    }
+
+    [ComImport]
     [Guid("5DBEF990-1903-41E2-A5D5-6FA4C0F99435")]
     [TypeLibType((short)4160)]
     public interface IgtPDFMarkUpAnnotationX : IgtPDFAnnotationX {
@@ -200,6 +236,12 @@ namespace PDFtoolkitX {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x0000012E)]
         void SetQuad([In] double X1, [In] double Y1, [In] double X2, [In] double Y2, [In] double X3, [In] double Y3, [In] double X4, [In] double Y4);
+    }
+
+    [ComImport]
+    [Guid("5DBEF990-1903-41E2-A5D5-6FA4C0F99435")]
+    [CoClass(typeof(gtPDFMarkUpAnnotationXClass))]
+    public interface gtPDFMarkUpAnnotationX : IgtPDFMarkUpAnnotationX {
     }
 
     [ComImport]
@@ -295,12 +337,24 @@ namespace PDFtoolkitX {
     }
 
     [ComImport]
+    [Guid("7D8B9AC0-C598-4327-A5CC-572A769F3D44")]
+    [CoClass(typeof(gtPDFOutlineXClass))]
+    public interface gtPDFOutlineX : IgtPDFOutlineX {
+    }
+
+    [ComImport]
     [Guid("B5E056E8-00D4-4885-900E-09063B7AE49C")]
     [TypeLibType((short)4160)]
     public interface IgtPDFPolygonAnnotationX : IgtPDFAnnotationX {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x000000D3)]
         void SetBounds([In] double Left, [In] double Top, [In] double Right, [In] double Bottom);
+    }
+
+    [ComImport]
+    [Guid("B5E056E8-00D4-4885-900E-09063B7AE49C")]
+    [CoClass(typeof(gtPDFPolygonAnnotationXClass))]
+    public interface gtPDFPolygonAnnotationX : IgtPDFPolygonAnnotationX {
     }
 
     [ComImport]
@@ -313,12 +367,24 @@ namespace PDFtoolkitX {
     }
 
     [ComImport]
+    [Guid("F7959CBE-6F30-4517-80C9-154F45570BFF")]
+    [CoClass(typeof(gtPDFPolylineAnnotationXClass))]
+    public interface gtPDFPolylineAnnotationX : IgtPDFPolylineAnnotationX {
+    }
+
+    [ComImport]
     [Guid("D07B8089-5B2A-4A4B-9B05-F3C108010B83")]
     [TypeLibType((short)4160)]
     public interface IgtPDFSquareAnnotationX : IgtPDFAnnotationX {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x000000D3)]
         void SetBounds([In] double Left, [In] double Top, [In] double Right, [In] double Bottom);
+    }
+
+    [ComImport]
+    [Guid("D07B8089-5B2A-4A4B-9B05-F3C108010B83")]
+    [CoClass(typeof(gtPDFSquareAnnotationXClass))]
+    public interface gtPDFSquareAnnotationX : IgtPDFSquareAnnotationX {
     }
 
     [ComImport]
@@ -331,11 +397,23 @@ namespace PDFtoolkitX {
     }
 
     [ComImport]
+    [Guid("C0D60A10-2EDA-4986-9DC4-BDBD8A6D14FA")]
+    [CoClass(typeof(gtPDFStampAnnotationXClass))]
+    public interface gtPDFStampAnnotationX : IgtPDFStampAnnotationX {
+    }
+
+    [ComImport]
     [Guid("C046D4F1-AD69-4E71-B558-13C94F29A5F8")]
     [TypeLibType((short)4160)]
     public interface IgtPDFTextAnnotationX : IgtPDFAnnotationX {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x000000D3)]
         void SetBounds([In] double Left, [In] double Top, [In] double Right, [In] double Bottom);
+    }
+
+    [ComImport]
+    [Guid("C046D4F1-AD69-4E71-B558-13C94F29A5F8")]
+    [CoClass(typeof(gtPDFTextAnnotationXClass))]
+    public interface gtPDFTextAnnotationX : IgtPDFTextAnnotationX {
     }
 }

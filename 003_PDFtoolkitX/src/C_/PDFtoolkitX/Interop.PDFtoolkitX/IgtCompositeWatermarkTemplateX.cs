@@ -53,4 +53,11 @@ namespace PDFtoolkitX
         [return: MarshalAs(UnmanagedType.Interface)]
         PDFtoolkitX.gtCompositeWatermarkTemplateX GetCompositeWatermarkAt([In()] int Index);
     }
+    
+    [ComImport()]
+    [GuidAttribute("3C17A35E-47C9-4FBD-9531-8E8694DD51FC")]
+    [CoClassAttribute(typeof(PDFtoolkitX.gtCompositeWatermarkTemplateXClass))]
+    public interface gtCompositeWatermarkTemplateX : PDFtoolkitX.IgtCompositeWatermarkTemplateX
+    {
+    }
 }

@@ -42,4 +42,11 @@ namespace PDFtoolkitX
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         void ClearAttachments();
     }
+    
+    [ComImport()]
+    [GuidAttribute("C2ED6BF5-4491-4C68-AF00-9AE07B382081")]
+    [CoClassAttribute(typeof(PDFtoolkitX.gtEmailInfoXClass))]
+    public interface gtEmailInfoX : PDFtoolkitX.IgtEmailInfoX
+    {
+    }
 }

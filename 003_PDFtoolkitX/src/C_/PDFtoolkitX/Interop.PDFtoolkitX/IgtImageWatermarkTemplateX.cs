@@ -18,4 +18,11 @@ namespace PDFtoolkitX
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         void SetImageByMemory([In()] int Stream, [In()] int StreamSize, [In()] PDFtoolkitX.TxgtImageType ImageType);
     }
+    
+    [ComImport()]
+    [GuidAttribute("16C0B867-35EE-43CB-95B4-572B46E55FAC")]
+    [CoClassAttribute(typeof(PDFtoolkitX.gtImagewatermarkTemplateXClass))]
+    public interface gtImagewatermarkTemplateX : PDFtoolkitX.IgtImageWatermarkTemplateX
+    {
+    }
 }

@@ -14,4 +14,11 @@ namespace PDFtoolkitX
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         void SetBounds([In()] double Left, [In()] double Top, [In()] double Right, [In()] double Bottom);
     }
+    
+    [ComImport()]
+    [GuidAttribute("E42F6D91-3958-401A-AF6A-DD0B4A2B9829")]
+    [CoClassAttribute(typeof(PDFtoolkitX.gtPDFAnnotationXClass))]
+    public interface gtPDFAnnotationX : PDFtoolkitX.IgtPDFAnnotationX
+    {
+    }
 }

@@ -34,4 +34,11 @@ namespace PDFtoolkitX
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         void SetURIAction([In()] [MarshalAs(UnmanagedType.Interface)] PDFtoolkitX.gtPDFURIActionX Action);
     }
+    
+    [ComImport()]
+    [GuidAttribute("1A63F14B-27B5-4910-AAF3-EC9062FF191A")]
+    [CoClassAttribute(typeof(PDFtoolkitX.gtPDFDocumentLevelActionXClass))]
+    public interface gtPDFDocumentLevelActionX : PDFtoolkitX.IgtPDFDocumentLevelActionX
+    {
+    }
 }

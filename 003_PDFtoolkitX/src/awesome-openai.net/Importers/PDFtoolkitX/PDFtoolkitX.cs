@@ -54,8 +54,36 @@ namespace PDFtoolkitX
         public virtual extern void ASCIIEncodeDocument([In] TxgtASCIIFilter EncodeType);
         [DispId(0xeb)]
         public virtual extern void Paint();
+        [DispId(0xec)]
+        public virtual extern bool UseFileStreams { get; set; }
+        [DispId(0xed)]
+        public virtual extern bool OpenAfterSave { get; set; }
+        [DispId(0xee)]
+        public virtual extern TxgtMeasurementUnit MeasurementUnit { get; set; }
+        [DispId(0xef)]
+        public virtual extern bool IsLoaded { get; }
+        [DispId(0xf0)]
+        public virtual extern bool IsEncrypted { get; }
+        [DispId(0xf5)]
+        public virtual extern bool ShowSetupDialog { get; set; }
+        [DispId(0xf6)]
+        public virtual extern bool IsOwner { get; }
+        [DispId(0xf8)]
+        public virtual extern bool EMailAfterSave { get; set; }
+        [DispId(0xf9)]
+        public virtual extern string About { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(0xfa)]
+        public virtual extern string Version { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(0xfb)]
+        public virtual extern bool DoubleBuffered { get; set; }
+        [DispId(0xfc)]
+        public virtual extern bool AlignDisabled { get; }
+        [DispId(0xfd)]
+        public virtual extern int VisibleDockClientCount { get; }
         [DispId(0xfe)]
         public virtual extern int DrawTextBiDiModeFlagsReadingOnly();
+        [DispId(-514)]
+        public virtual extern bool Enabled { get; set; }
         [DispId(0xff)]
         public virtual extern void InitiateAction();
         [DispId(0x100)]
@@ -64,6 +92,8 @@ namespace PDFtoolkitX
         public virtual extern bool UseRightToLeftReading();
         [DispId(0x102)]
         public virtual extern bool UseRightToLeftScrollBar();
+        [DispId(0x103)]
+        public virtual extern bool Visible { get; set; }
         [DispId(260)]
         public virtual extern void SetSubComponent([In] bool IsSubComponent);
         [DispId(-552)]
@@ -119,6 +149,12 @@ namespace PDFtoolkitX
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(0x113)]
         public virtual extern gtPDFOutlineX CreateNewBookmark([In, MarshalAs(UnmanagedType.BStr)] string Title, [In, MarshalAs(UnmanagedType.Interface)] gtPDFDestinationX Destination);
+        [DispId(0x114)]
+        public virtual extern gtPDFInfoX DocInfo { [return: MarshalAs(UnmanagedType.Interface)] get; [param: MarshalAs(UnmanagedType.Interface)] set; }
+        [DispId(0x115)]
+        public virtual extern gtEmailInfoX EmailInfo { [return: MarshalAs(UnmanagedType.Interface)] get; [param: MarshalAs(UnmanagedType.Interface)] set; }
+        [DispId(0x116)]
+        public virtual extern gtPDFEncryptionX Encryption { [return: MarshalAs(UnmanagedType.Interface)] get; [param: MarshalAs(UnmanagedType.Interface)] set; }
         [DispId(0x117)]
         public virtual extern void MaskRect([In] int Page, [In] int Top, [In] int Left, [In] int Right, [In] int Bottom, [In, ComAliasName("stdole.OLE_COLOR")] uint Color);
         [DispId(280)]
@@ -146,6 +182,8 @@ namespace PDFtoolkitX
         public virtual extern void SetFormFieldValueByIndex([In] int FieldNo, [In, MarshalAs(UnmanagedType.BStr)] string Value);
         [DispId(0x120)]
         public virtual extern void SetFormFieldValueByName([In, MarshalAs(UnmanagedType.BStr)] string FieldName, [In, MarshalAs(UnmanagedType.BStr)] string FieldValue);
+        [DispId(0x121)]
+        public virtual extern gtPDFViewerPreferencesX ViewerPreferences { [return: MarshalAs(UnmanagedType.Interface)] get; [param: MarshalAs(UnmanagedType.Interface)] set; }
         [DispId(0xe2)]
         public virtual extern void SetFormFieldReadOnlyByIndex([In] int FieldNo, [In] bool Value);
         [DispId(0x122)]
@@ -199,6 +237,8 @@ namespace PDFtoolkitX
         [DispId(0x133)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern gtFormFieldX GetFormFieldByName([In, MarshalAs(UnmanagedType.BStr)] string FieldName);
+        [DispId(0x134)]
+        public virtual extern string LocalizationFile { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
         [DispId(0xc9)]
         public virtual extern void AddDocumentLevelAction([In, MarshalAs(UnmanagedType.Interface)] gtPDFDocumentLevelActionX DocAction);
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -314,6 +354,8 @@ namespace PDFtoolkitX
         public virtual extern void InsertStampAnnotation([In, MarshalAs(UnmanagedType.Interface)] gtPDFStampAnnotationX Annot, [In] int Page);
         [DispId(0x162)]
         public virtual extern void InsertTextAnnotation([In, MarshalAs(UnmanagedType.Interface)] gtPDFTextAnnotationX Annot, [In] int Page);
+        [DispId(0x163)]
+        public virtual extern gtMergeOptionsX MergeOptions { [return: MarshalAs(UnmanagedType.Interface)] get; [param: MarshalAs(UnmanagedType.Interface)] set; }
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(0x143)]
         public virtual extern gtCustomPDFInfoX CreateCustomPDFInfo();
