@@ -45,7 +45,7 @@ if [ "$status" != online ]; then
 fi
 export PGPORT=$port PGDATABASE=bms_test
 user=$(id -un)
-$as_postgres psql -XqAt -c "SELECT 1 FROM pg_roles WHERE rolname = '$user'" | grep -q 1 \
+$as_postgres psql -XqAt -d postgres -c "SELECT 1 FROM pg_roles WHERE rolname = '$user'" | grep -q 1 \
 	|| $as_postgres createuser --superuser "$user"
 dropdb --if-exists bms_test
 createdb bms_test
