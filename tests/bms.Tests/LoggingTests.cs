@@ -88,12 +88,12 @@ namespace bms.Tests
 		}
 
 		[Fact]
-		public void AProgrammeWithoutJobLeavesAnErrorInTheEventLog()
+		public void AProgrammeWithoutJobThrowsAndLeavesAnErrorInTheEventLog()
 		{
 			EventLog log = new EventLog("Application");
 			int before = EventLog.Exists("Application") ? log.Entries.Count : 0;
 
-			new Logging(0, DirectCall);
+			Assert.Throws<Exception>(() => new Logging(0, DirectCall));
 
 			EventLogEntry entry = log.Entries.Cast<EventLogEntry>().Skip(before).Single();
 			Assert.Equal("bms", entry.Source);

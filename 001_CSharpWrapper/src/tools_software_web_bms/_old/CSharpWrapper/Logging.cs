@@ -67,6 +67,7 @@ namespace bms
 					m_DbConnection.Close();
 				}
 				WriteEventLog(ex.Source, ex.Message, EventLogEntryType.Error);
+				throw;
 			}
 		}
 
