@@ -167,7 +167,7 @@ namespace PDFtoolkitX
     /// </summary>
     [ComImport()]
     [Guid("9A884566-3479-4209-ADC0-089A2E95513A")]
-    [TypeLibType(((short)(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IgtPDFFileAttachmentX
     {
         
@@ -187,7 +187,7 @@ namespace PDFtoolkitX
     /// </summary>
     [ComImport()]
     [Guid("1887F733-4E7A-40F9-AAA5-0E644AF40D12")]
-    [TypeLibType(((short)(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IgtPDFFormCheckBoxX : IgtPDFFormFieldX
     {
         
@@ -225,7 +225,7 @@ namespace PDFtoolkitX
     /// </summary>
     [ComImport()]
     [Guid("242567F8-0A1B-4943-A2FB-19DC07537CEE")]
-    [TypeLibType(((short)(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IgtPDFFormComboBoxX : IgtPDFFormFieldX
     {
         
@@ -266,7 +266,7 @@ namespace PDFtoolkitX
     /// </summary>
     [ComImport()]
     [Guid("92BC86AD-DBF8-48C1-80A9-53F6EA35B205")]
-    [TypeLibType(((short)(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IgtPDFFormFieldX
     {
         
@@ -304,7 +304,7 @@ namespace PDFtoolkitX
     /// </summary>
     [ComImport()]
     [Guid("466B2C74-D5B3-465F-97FF-C4ED522FFC02")]
-    [TypeLibType(((short)(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IgtPDFFormListBoxX : IgtPDFFormFieldX
     {
         
@@ -345,7 +345,7 @@ namespace PDFtoolkitX
     /// </summary>
     [ComImport()]
     [Guid("73CA7CFF-5F35-4A5C-B864-179FD859A9C1")]
-    [TypeLibType(((short)(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IgtPDFFormPushButtonX : IgtPDFFormFieldX
     {
         
@@ -383,7 +383,7 @@ namespace PDFtoolkitX
     /// </summary>
     [ComImport()]
     [Guid("BAB62A57-7061-4692-9D1B-67EE2A1A6F32")]
-    [TypeLibType(((short)(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IgtPDFFormRadioButtonX : IgtPDFFormFieldX
     {
         

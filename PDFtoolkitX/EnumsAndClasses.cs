@@ -1,8 +1,8 @@
 namespace PDFtoolkitX {
     
     [System.Runtime.InteropServices.GuidAttribute("8F8051BD-4103-4B5B-B95B-5647C5B68575")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public class gtCompositeWatermarkTemplateXClass : IgtCompositeWatermarkTemplateX, gtCompositeWatermarkTemplateX {
         
@@ -51,8 +51,8 @@ namespace PDFtoolkitX {
     }
     
     [System.Runtime.InteropServices.GuidAttribute("932214D0-1AB7-4492-A875-31D12ABD22A8")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public class gtEmailInfoXClass : IgtEmailInfoX, gtEmailInfoX {
         
@@ -546,8 +546,8 @@ namespace PDFtoolkitX {
     }
     
     [System.Runtime.InteropServices.GuidAttribute("F7DB01D4-FF5F-4762-8D04-BFBEB6037984")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public class gtImagewatermarkTemplateXClass : IgtImageWatermarkTemplateX, gtImagewatermarkTemplateX {
 
@@ -561,8 +561,8 @@ namespace PDFtoolkitX {
     }
     
     [System.Runtime.InteropServices.GuidAttribute("C958E388-1D53-4CA8-B94A-8C220B91B789")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public class gtPDFAnnotationXClass : IgtPDFAnnotationX, gtPDFAnnotationX {
         
@@ -572,8 +572,8 @@ namespace PDFtoolkitX {
     }
     
     [System.Runtime.InteropServices.GuidAttribute("8669DEFD-5F96-4197-A0A7-6F14DB826F49")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public class gtPDFCaretAnnotationXClass : IgtPDFCaretAnnotationX, gtPDFCaretAnnotationX {
         
@@ -583,8 +583,8 @@ namespace PDFtoolkitX {
     }
     
     [System.Runtime.InteropServices.GuidAttribute("DB9D7FA5-8A30-4AE5-815E-8D1574274DB0")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public class gtPDFCircleAnnotationXClass : IgtPDFCircleAnnotationX, gtPDFCircleAnnotationX {
 
@@ -594,8 +594,8 @@ namespace PDFtoolkitX {
     }
 
     [System.Runtime.InteropServices.GuidAttribute("46A51FCB-3F4C-4319-806F-30D6B8E23FCB")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public class gtPDFDocumentLevelActionXClass : IgtPDFDocumentLevelActionX, gtPDFDocumentLevelActionX {
         

@@ -6,7 +6,7 @@ namespace PDFtoolkitX
     
     [ComImport()]
     [GuidAttribute("3C17A35E-47C9-4FBD-9531-8E8694DD51FC")]
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IgtCompositeWatermarkTemplateX : PDFtoolkitX.IgtWatermarkTemplateX
     {
         

@@ -6,7 +6,7 @@ namespace PDFtoolkitX
     
     [ComImport()]
     [GuidAttribute("C2ED6BF5-4491-4C68-AF00-9AE07B382081")]
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IgtEmailInfoX
     {
         

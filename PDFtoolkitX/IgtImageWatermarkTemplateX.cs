@@ -6,7 +6,7 @@ namespace PDFtoolkitX
     
     [ComImport()]
     [GuidAttribute("16C0B867-35EE-43CB-95B4-572B46E55FAC")]
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IgtImageWatermarkTemplateX : PDFtoolkitX.IgtCustomWatermarkTemplateX
     {
         

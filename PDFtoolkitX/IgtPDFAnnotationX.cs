@@ -6,7 +6,7 @@ namespace PDFtoolkitX
     
     [ComImport()]
     [GuidAttribute("E42F6D91-3958-401A-AF6A-DD0B4A2B9829")]
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IgtPDFAnnotationX
     {
         

@@ -6,7 +6,7 @@ namespace PDFtoolkitX
     
     [ComImport()]
     [GuidAttribute("68DD5476-8F38-4D44-A721-98DC7DD9088C")]
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IgtPDFCaretAnnotationX : PDFtoolkitX.IgtPDFAnnotationX
     {
         

@@ -6,7 +6,7 @@ namespace PDFtoolkitX
     
     [ComImport()]
     [GuidAttribute("9DFDEFB8-B4CB-4BB1-AE62-369C06F82612")]
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IgtPDFCircleAnnotationX : PDFtoolkitX.IgtPDFAnnotationX
     {
         

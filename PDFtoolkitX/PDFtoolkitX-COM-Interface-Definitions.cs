@@ -84,7 +84,7 @@ namespace PDFtoolkitX {
 
     [ComImport]
     [Guid("90CAE4CA-ED9B-401A-89A4-85A391CFAFA2")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IgtPDFFormRadioItemX : IgtPDFFormFieldX {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x000000D8)]
@@ -117,7 +117,7 @@ namespace PDFtoolkitX {
 
     [ComImport]
     [Guid("DAD02181-F008-46A8-9C2A-8BB6A5D29E71")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IgtPDFFormTextFieldX : IgtPDFFormFieldX {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x000000D8)]
@@ -150,7 +150,7 @@ namespace PDFtoolkitX {
 
     [ComImport]
     [Guid("7FF533EE-89DB-403E-A66D-ED8A74C2A8D0")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IgtPDFFreeTextAnnotationX : IgtPDFAnnotationX {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x000000D3)]
@@ -165,7 +165,7 @@ namespace PDFtoolkitX {
 
     [ComImport]
     [Guid("8CBC0720-9216-4E64-B4E7-1A90D1FE6027")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IgtPDFInkAnnotationX : IgtPDFAnnotationX {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x000000D3)]
@@ -180,7 +180,7 @@ namespace PDFtoolkitX {
 
     [ComImport]
     [Guid("0DE0F84E-30EB-48A0-881B-941A8FDEE1F2")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IgtPDFLineAnnotationX : IgtPDFAnnotationX {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x000000D3)]
@@ -198,7 +198,7 @@ namespace PDFtoolkitX {
 
     [ComImport]
     [Guid("D90D98B3-2928-466E-A1B9-89E5EA1F3BEB")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IgtPDFLinkAnnotationX : IgtPDFAnnotationX {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x000000D3)]
@@ -228,7 +228,7 @@ namespace PDFtoolkitX {
 
     [ComImport]
     [Guid("5DBEF990-1903-41E2-A5D5-6FA4C0F99435")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IgtPDFMarkUpAnnotationX : IgtPDFAnnotationX {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x000000D3)]
@@ -246,7 +246,7 @@ namespace PDFtoolkitX {
 
     [ComImport]
     [Guid("7D8B9AC0-C598-4327-A5CC-572A769F3D44")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IgtPDFOutlineX {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x000000D0)]
@@ -344,7 +344,7 @@ namespace PDFtoolkitX {
 
     [ComImport]
     [Guid("B5E056E8-00D4-4885-900E-09063B7AE49C")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IgtPDFPolygonAnnotationX : IgtPDFAnnotationX {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x000000D3)]
@@ -359,7 +359,7 @@ namespace PDFtoolkitX {
 
     [ComImport]
     [Guid("F7959CBE-6F30-4517-80C9-154F45570BFF")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IgtPDFPolylineAnnotationX : IgtPDFAnnotationX {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x000000D3)]
@@ -374,7 +374,7 @@ namespace PDFtoolkitX {
 
     [ComImport]
     [Guid("D07B8089-5B2A-4A4B-9B05-F3C108010B83")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IgtPDFSquareAnnotationX : IgtPDFAnnotationX {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x000000D3)]
@@ -389,7 +389,7 @@ namespace PDFtoolkitX {
 
     [ComImport]
     [Guid("C0D60A10-2EDA-4986-9DC4-BDBD8A6D14FA")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IgtPDFStampAnnotationX : IgtPDFAnnotationX {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x000000D3)]
@@ -404,7 +404,7 @@ namespace PDFtoolkitX {
 
     [ComImport]
     [Guid("C046D4F1-AD69-4E71-B558-13C94F29A5F8")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IgtPDFTextAnnotationX : IgtPDFAnnotationX {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x000000D3)]

@@ -5,7 +5,7 @@ namespace PDFtoolkitX
     using System.Runtime.InteropServices.ComTypes;
     using stdole;
 
-    [ComImport, Guid("EDE601A4-FFD6-4B99-BDB6-CB6C60B03BFD"), ComSourceInterfaces("PDFtoolkitX.IgtPDFDocumentXEvents\0\0"), ClassInterface((short) 0), TypeLibType((short) 0x26)]
+    [ComImport, Guid("EDE601A4-FFD6-4B99-BDB6-CB6C60B03BFD"), ComSourceInterfaces("PDFtoolkitX.IgtPDFDocumentXEvents\0\0"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FLicensed | TypeLibTypeFlags.FControl)]
     public class gtPDFDocumentXClass : IgtPDFDocumentX, gtPDFDocumentX, IgtPDFDocumentXEvents_Event
     {
         [DispId(0xcb)]

@@ -5,7 +5,7 @@ namespace PDFtoolkitX
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("bf943bef-98f6-4e83-97ae-0105a7c88df2"), TypeLibType((short) 2), ClassInterface((short) 0)]
+    [ComImport, Guid("bf943bef-98f6-4e83-97ae-0105a7c88df2"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class gtPDFFileAttachmentXClass : IgtPDFFileAttachmentX, gtPDFFileAttachmentX
     {
         [DispId(208), MethodImpl(MethodImplOptions.InternalCall)]

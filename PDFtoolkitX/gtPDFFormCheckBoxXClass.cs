@@ -5,7 +5,7 @@ namespace PDFtoolkitX
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short) 2), ClassInterface((short) 0), Guid("cf4b97d6-1ae7-4327-8cb7-8d282464b83f")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("cf4b97d6-1ae7-4327-8cb7-8d282464b83f")]
     public class gtPDFFormCheckBoxXClass : IgtPDFFormCheckBoxX, gtPDFFormCheckBoxX
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xd8)]

@@ -5,7 +5,7 @@ namespace PDFtoolkitX
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("d922dbc0-2cc6-400b-a613-1a394f8b3c3a"), TypeLibType((short) 2), ClassInterface((short) 0)]
+    [ComImport, Guid("d922dbc0-2cc6-400b-a613-1a394f8b3c3a"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class gtPDFFormComboBoxXClass : IgtPDFFormComboBoxX, gtPDFFormComboBoxX
     {
         [DispId(0xd8), MethodImpl(MethodImplOptions.InternalCall)]

@@ -5,7 +5,7 @@ namespace PDFtoolkitX
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("1362e46d-2c37-492f-a65a-baff4b6e1f32"), TypeLibType((short) 2), ClassInterface((short) 0)]
+    [ComImport, Guid("1362e46d-2c37-492f-a65a-baff4b6e1f32"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class gtPDFFormFieldXClass : IgtPDFFormFieldX, gtPDFFormFieldX
     {
         [DispId(0xd8), MethodImpl(MethodImplOptions.InternalCall)]

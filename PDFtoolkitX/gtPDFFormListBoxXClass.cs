@@ -5,7 +5,7 @@ namespace PDFtoolkitX
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ClassInterface((short) 0), ComImport, Guid("b264b96d-cbf6-4408-b682-d8b38ee7e01b"), TypeLibType((short) 2)]
+    [ClassInterface(ClassInterfaceType.None), ComImport, Guid("b264b96d-cbf6-4408-b682-d8b38ee7e01b"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class gtPDFFormListBoxXClass : IgtPDFFormListBoxX, gtPDFFormListBoxX
     {
         [DispId(0xd8), MethodImpl(MethodImplOptions.InternalCall)]

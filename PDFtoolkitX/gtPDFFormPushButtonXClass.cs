@@ -5,7 +5,7 @@ namespace PDFtoolkitX
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [TypeLibType((short) 2), Guid("489f46d8-4ce4-4a9a-8e65-b46364e6491f"), ClassInterface((short) 0), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("489f46d8-4ce4-4a9a-8e65-b46364e6491f"), ClassInterface(ClassInterfaceType.None), ComImport]
     public class gtPDFFormPushButtonXClass : IgtPDFFormPushButtonX, gtPDFFormPushButtonX
     {
         [DispId(0xd8), MethodImpl(MethodImplOptions.InternalCall)]

@@ -5,7 +5,7 @@ namespace PDFtoolkitX
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("6ac6c2af-3fb9-472a-a31a-0e7ad0104ece"), TypeLibType((short) 2), ClassInterface((short) 0), ComImport]
+    [Guid("6ac6c2af-3fb9-472a-a31a-0e7ad0104ece"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), ComImport]
     public class gtPDFFormRadioButtonXClass : IgtPDFFormRadioButtonX, gtPDFFormRadioButtonX
     {
         [DispId(0xd8), MethodImpl(MethodImplOptions.InternalCall)]

@@ -5,7 +5,7 @@ namespace PDFtoolkitX
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("eb07c614-f361-44f4-b9cd-629217b32706"), TypeLibType((short) 2), ClassInterface((short) 0), ComImport]
+    [Guid("eb07c614-f361-44f4-b9cd-629217b32706"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), ComImport]
     public class gtPDFFormRadioItemXClass : IgtPDFFormRadioItemX, gtPDFFormRadioItemX
     {
         [DispId(0xd8), MethodImpl(MethodImplOptions.InternalCall)]

@@ -5,7 +5,7 @@ namespace PDFtoolkitX
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ClassInterface((short) 0), Guid("076767e4-086b-4c15-8ff3-07cd94ba1b70"), TypeLibType((short) 2), ComImport]
+    [ClassInterface(ClassInterfaceType.None), Guid("076767e4-086b-4c15-8ff3-07cd94ba1b70"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport]
     public class gtPDFFormTextFieldXClass : IgtPDFFormTextFieldX, gtPDFFormTextFieldX
     {
         [DispId(0xd8), MethodImpl(MethodImplOptions.InternalCall)]

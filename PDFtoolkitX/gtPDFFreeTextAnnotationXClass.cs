@@ -5,7 +5,7 @@ namespace PDFtoolkitX
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, ClassInterface((short) 0), TypeLibType((short) 2), Guid("9268fd01-9faf-48e1-97f3-085bd0170d57")]
+    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("9268fd01-9faf-48e1-97f3-085bd0170d57")]
     public class gtPDFFreeTextAnnotationXClass : IgtPDFFreeTextAnnotationX, gtPDFFreeTextAnnotationX
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xd3)]

@@ -5,7 +5,7 @@ namespace PDFtoolkitX
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [TypeLibType((short) 2), ComImport, ClassInterface((short) 0), Guid("4411ce4e-83d3-49b2-a355-1032c528370b")]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport, ClassInterface(ClassInterfaceType.None), Guid("4411ce4e-83d3-49b2-a355-1032c528370b")]
     public class gtPDFInkAnnotationXClass : IgtPDFInkAnnotationX, gtPDFInkAnnotationX
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xd3)]
