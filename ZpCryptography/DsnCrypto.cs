@@ -15,8 +15,7 @@ namespace ZpCryptography
 
 			if (Strings.Len(strPwd) != 0)
 			{
-				var loopTo = Strings.Len(strText);
-				for (I = 1; I <= loopTo; I++)
+				for (I = 1; I <= Strings.Len(strText); I++)
 				{
 					IAsciiNr = Strings.Asc(Strings.Mid(strText, I, 1));
 					IAsciiNr = checked(IAsciiNr + Strings.Asc(Strings.Mid(strPwd, I % Strings.Len(strPwd) + 1, 1)));
@@ -41,8 +40,7 @@ namespace ZpCryptography
 
 			if (Strings.Len(strPwd) != 0)
 			{
-				var loopTo = Strings.Len(strText);
-				for (I = 1; I <= loopTo; I++)
+				for (I = 1; I <= Strings.Len(strText); I++)
 				{
 					IAsciiNr = Strings.Asc(Strings.Mid(strText, I, 1));
 					IAsciiNr = checked(IAsciiNr - Strings.Asc(Strings.Mid(strPwd, I % Strings.Len(strPwd) + 1, 1)));
