@@ -62,7 +62,7 @@ namespace bms
 			}
 			catch (Exception ex)
 			{
-				if (m_DbConnection.State == ConnectionState.Open)
+				if (m_DbConnection != null && m_DbConnection.State == ConnectionState.Open)
 				{
 					m_DbConnection.Close();
 				}

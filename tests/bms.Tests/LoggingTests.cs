@@ -100,5 +100,34 @@ namespace bms.Tests
 			Assert.Equal(EventLogEntryType.Error, entry.EntryType);
 			Assert.Contains("Meldung: Neues Journal konnte nicht erzeugt werden oder zugehöriger Job wurde nicht gefunden", entry.Message);
 		}
+
+		[Fact]
+		public void AMalformedDsnThrowsItsOwnErrorAndLeavesItInTheEventLog()
+		{
+			EventLog log = new EventLog("Application");
+			int before = EventLog.Exists("Application") ? log.Entries.Count : 0;
+			string config = Path.GetTempFileName();
+			File.WriteAllText(config, "<configuration><appSettings><add key=\"DSN\" value=\"Data Source=127.0.0.1,14330;Initial Catalog\" /></appSettings></configuration>");
+			AppDomain domain = AppDomain.CreateDomain("MalformedDsn", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = config });
+			ArgumentException error;
+			try
+			{
+				error = Assert.Throws<ArgumentException>(() => domain.DoCallBack(NewLoggingOfProgramm0));
+			}
+			finally
+			{
+				AppDomain.Unload(domain);
+				File.Delete(config);
+			}
+
+			EventLogEntry entry = log.Entries.Cast<EventLogEntry>().Skip(before).Single();
+			Assert.Equal(EventLogEntryType.Error, entry.EntryType);
+			Assert.Contains("Meldung: " + error.Message, entry.Message);
+		}
+
+		private static void NewLoggingOfProgramm0()
+		{
+			new Logging(0, DirectCall);
+		}
 	}
 }
