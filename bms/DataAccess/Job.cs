@@ -20,15 +20,18 @@ namespace DataAccess
 
 		public static void SendNotification(Common.Common common, int programmId, DataSet ds, string message, int jobId, Common.Common.JobType jobType)
 		{
-			SmtpClient smtp = new SmtpClient();
-
-			foreach (DataRow row in ds.Tables[0].Rows)
+			using (SmtpClient smtp = new SmtpClient())
 			{
-				MailMessage mail = new MailMessage();
-				mail.To.Add(Convert.ToString(row["EMail"]));
-				mail.Subject = "Fehler in Programm " + programmId + " (Job " + jobId + ", " + jobType + ")";
-				mail.Body = message;
-				smtp.Send(mail);
+				foreach (DataRow row in ds.Tables[0].Rows)
+				{
+					using (MailMessage mail = new MailMessage())
+					{
+						mail.To.Add(Convert.ToString(row["EMail"]));
+						mail.Subject = "Fehler in Programm " + programmId + " (Job " + jobId + ", " + jobType + ")";
+						mail.Body = message;
+						smtp.Send(mail);
+					}
+				}
 			}
 		}
 
